@@ -33,11 +33,11 @@ namespace XamarinScrollViewEvents
                 _PageToast.Cancel();
             }
 
-            // Calculate ScrollView height
+            // Calculate the ScrollY at the bottom
             var scrollView = this.FindViewById<ScrollView>(Resource.Id.MainLayout_ScrollView1);
-            double scrollViewHeight = scrollView.GetChildAt(0).Height - scrollView.Height;
+            double maxScrollY = scrollView.GetChildAt(0).Height - scrollView.Height;
 
-            if (scrollViewHeight <= scrollView.ScrollY)
+            if (maxScrollY <= scrollView.ScrollY)
             {
                 _PageToast = Toast.MakeText(this, "You have reached to the bottom!", ToastLength.Short);
                 _PageToast.Show();
