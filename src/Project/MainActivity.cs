@@ -35,7 +35,7 @@ namespace XamarinScrollViewEvents
 
             // Calculate the ScrollY at the bottom
             var scrollView = this.FindViewById<ScrollView>(Resource.Id.MainLayout_ScrollView1);
-            double maxScrollY = scrollView.GetChildAt(0).Height - scrollView.Height;
+            var maxScrollY = scrollView.GetChildAt(0).Height - scrollView.Height;
 
             if (maxScrollY <= scrollView.ScrollY)
             {
